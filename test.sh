@@ -4,9 +4,9 @@ cd "$(dirname "$0")"
 setsid ./start > start.log 2>&1 & trap 'kill -- -$!' EXIT
 url=http://127.0.0.1:8080/ pass=0 fail=0
 for i in $(seq 60); do page=$(curl -sf $url) && break; sleep 2; done
+vs=$(sed -n 's/.*id="__VIEWSTATE" value="\([^"]*\)".*/\1/p' <<< "$page")
+ev=$(sed -n 's/.*id="__EVENTVALIDATION" value="\([^"]*\)".*/\1/p' <<< "$page")
 post() {
-  vs=$(sed -n 's/.*id="__VIEWSTATE" value="\([^"]*\)".*/\1/p' <<< "$page")
-  ev=$(sed -n 's/.*id="__EVENTVALIDATION" value="\([^"]*\)".*/\1/p' <<< "$page")
   curl -s $url --data-urlencode "__VIEWSTATE=$vs" --data-urlencode "__EVENTVALIDATION=$ev" -d "uiArg1=$1&uiOp=$2&uiArg2=$3"
 }
 check() { if grep -q "$2" <<< "$3"; then ((pass++)); else ((fail++)); echo "FAIL: $1"; fi; }
