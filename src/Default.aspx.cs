@@ -20,10 +20,10 @@ namespace Regnemaskine
                     switch (op)
                     {
                         case "add":
-                            result = args1 + args2;
+                            result = checked(args1 + args2);
                             break;
                         case "subtract":
-                            result = args1 - args2;
+                            result = checked(args1 - args2);
                             break;
                         // An unrecognised operation shows 0 rather than an error.
                         default:
