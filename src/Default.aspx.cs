@@ -12,18 +12,18 @@ namespace Regnemaskine
                 {
                     // Parse throws on a missing, empty, non-integer or out-of-range entry; the
                     // catch below turns any of these into the error message.
-                    int args1 = int.Parse(Request.Params["uiArg1"]);
-                    int args2 = int.Parse(Request.Params["uiArg2"]);
+                    int arg1 = int.Parse(Request.Params["uiArg1"]);
+                    int arg2 = int.Parse(Request.Params["uiArg2"]);
                     string op = Request.Params["uiOp"];
 
                     int result;
                     switch (op)
                     {
                         case "add":
-                            result = checked(args1 + args2);
+                            result = checked(arg1 + arg2);
                             break;
                         case "subtract":
-                            result = checked(args1 - args2);
+                            result = checked(arg1 - arg2);
                             break;
                         // An unrecognised operation shows 0 rather than an error.
                         default:
